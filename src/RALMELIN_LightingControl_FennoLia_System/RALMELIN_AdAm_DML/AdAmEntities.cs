@@ -1,0 +1,8 @@
+using System.Data.Entity;
+
+namespace RALMELIN_AdAm_DML
+{
+    public class AdAmEntities : DbContext
+    {
+    }
+}
