@@ -23,8 +23,7 @@ namespace MiteRex
 
                 using (var dbContext = new AdAmEntities())
                 {
-                    List<string> lampGroupList = dbContext.Database.SqlQuery<string>(xSb.ToString(), new SqlParameter("@ctrlCode", ctrlCode ?? string.Empty)).ToList();
-                    return lampGroupList;
+                    return dbContext.Database.SqlQuery<string>(xSb.ToString(), new SqlParameter("@ctrlCode", ctrlCode ?? string.Empty)).ToList();
                 }
             }
             catch (Exception e)
